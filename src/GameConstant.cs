@@ -38,15 +38,13 @@ public class GameConstant : MonoBehaviour
     public static void setinitailValue()
     {
         TotalStars = PlayerPrefs.GetInt (availablestars,0);
+        Totalnos =  PlayerPrefs.GetInt (avialableNos);
         // The "FirstTimeNos" flag is set before the grant, so the three free boosts are given only
         // once per saved profile.
         if (PlayerPrefs.GetString ("FirstTimeNos", "No") == "No") {
 			PlayerPrefs.SetString ("FirstTimeNos", "Yes");
 			AddNos (3);
 		} 
-        // This reload must come after the grant, because AddNos has already saved the three boosts
-        // to prefs.
-        Totalnos =  PlayerPrefs.GetInt (avialableNos);
         setNosText();
     }
     public static int TotalStars
