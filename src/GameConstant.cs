@@ -79,8 +79,8 @@ public class GameConstant : MonoBehaviour
     }
     public static void MinusNos(int amount)
     {
-        Totalnos -= amount;
-        // Only the saved count is floored at zero: holding 2 and spending 5 stores 0.
+        Totalnos = System.Math.Max(Totalnos - amount, 0);
+        // The count is floored at zero: holding 2 and spending 5 leaves and stores 0.
         if(Totalnos>0)
             PlayerPrefs.SetInt(avialableNos, Totalnos);
         else
@@ -96,7 +96,7 @@ public class GameConstant : MonoBehaviour
     }
     public static void MinusStar(int amount)
     {
-        TotalStars -= amount;
+        TotalStars = System.Math.Max(TotalStars - amount, 0);
         if(TotalStars>0)
             PlayerPrefs.SetInt(availablestars, TotalStars);
         else

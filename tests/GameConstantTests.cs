@@ -40,8 +40,10 @@ public class GameConstantTests
         Assert.Equal("5", Counter);
         Assert.Equal(5, GameConstant.ReturnTotalNos());
         GameConstant.MinusNos(6);
-        Assert.Equal("-1", Counter);
+        Assert.Equal("0", Counter);
         Assert.Equal(0, GameConstant.ReturnTotalNos());
+        GameConstant.AddNos(2);
+        Assert.Equal(2, GameConstant.ReturnTotalNos());
     }
 
     [Fact]
@@ -52,7 +54,9 @@ public class GameConstantTests
         Assert.Equal(3, GameConstant.ReturnTotalStar());
         GameConstant.MinusStar(5);
         Assert.Equal(0, GameConstant.ReturnTotalStar());
+        GameConstant.AddStar(1);
+        Assert.Equal(1, GameConstant.ReturnTotalStar());
         GameConstant.initailze();
-        Assert.Equal(0, GameConstant.TotalStars);
+        Assert.Equal(1, GameConstant.TotalStars);
     }
 }
